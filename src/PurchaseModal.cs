@@ -1,4 +1,4 @@
-using SpringNet.Annotations;
+using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 
 namespace CommonModal.Model
@@ -6,8 +6,8 @@ namespace CommonModal.Model
     public class PurchaseModal
     {
         /// <summary>
-        /// Marked with the SpringNet Required annotation, so SpringNet validation rejects a
-        /// purchase that has no bill number.
+        /// Marked with the Required annotation, so validation rejects a purchase that has no
+        /// bill number.
         /// </summary>
         [Required]
         public string BillNo { get; set; }

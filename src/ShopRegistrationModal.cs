@@ -1,5 +1,5 @@
 using System;
-using SpringNet.Annotations;
+using System.ComponentModel.DataAnnotations;
 
 namespace CommonModal.Model
 {
@@ -11,8 +11,8 @@ namespace CommonModal.Model
         public Guid? ShopUid { get; set; }
 
         /// <summary>
-        /// UserName, ShopName and MobileNo are the only fields the SpringNet Required annotation
-        /// enforces here.
+        /// UserName, ShopName and MobileNo are the only fields the Required annotation enforces
+        /// here.
         /// </summary>
         [Required]
         public string UserName { get; set; }
